@@ -8,7 +8,7 @@ namespace ValvoNor.CustomerService {
     [System.Runtime.Serialization.DataContractAttribute(Name="ValvoNor", Namespace="http://schemas.datacontract.org/2004/07/Ems.Manager.Service.Models.Des" +
         "igner")]
     [System.SerializableAttribute()]
-    public partial class ValvoNor : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public partial class Assistant : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -1023,6 +1023,224 @@ namespace ValvoNor.CustomerService {
                 if ((this.ProjectFormCountField.Equals(value) != true)) {
                     this.ProjectFormCountField = value;
                     this.RaisePropertyChanged("ProjectFormCount");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomerRequest", Namespace="http://schemas.datacontract.org/2004/07/Ems.Manager.Service.Models")]
+    [System.SerializableAttribute()]
+    public partial class CustomerRequest : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ValvoNor.CustomerService.Assistant AssistantField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ValvoNor.CustomerService.OctopusCustomers CustomerField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int IDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool NextField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ValvoNor.CustomerService.Assistant Assistant {
+            get {
+                return this.AssistantField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AssistantField, value) != true)) {
+                    this.AssistantField = value;
+                    this.RaisePropertyChanged("Assistant");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ValvoNor.CustomerService.OctopusCustomers Customer {
+            get {
+                return this.CustomerField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CustomerField, value) != true)) {
+                    this.CustomerField = value;
+                    this.RaisePropertyChanged("Customer");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                if ((this.IDField.Equals(value) != true)) {
+                    this.IDField = value;
+                    this.RaisePropertyChanged("ID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Next {
+            get {
+                return this.NextField;
+            }
+            set {
+                if ((this.NextField.Equals(value) != true)) {
+                    this.NextField = value;
+                    this.RaisePropertyChanged("Next");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomerResponse", Namespace="http://schemas.datacontract.org/2004/07/Ems.Manager.Service.Models")]
+    [System.SerializableAttribute()]
+    public partial class CustomerResponse : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ValvoNor.CustomerService.Assistant AssistantField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ValvoNor.CustomerService.Assistant[] AssistantsField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ValvoNor.CustomerService.OctopusCustomers CustomerField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ValvoNor.CustomerService.OctopusCustomers[] CustomersField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MessageField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ValvoNor.CustomerService.RestResponseMessageType MessageTypeField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ValvoNor.CustomerService.Assistant Assistant {
+            get {
+                return this.AssistantField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AssistantField, value) != true)) {
+                    this.AssistantField = value;
+                    this.RaisePropertyChanged("Assistant");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ValvoNor.CustomerService.Assistant[] Assistants {
+            get {
+                return this.AssistantsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AssistantsField, value) != true)) {
+                    this.AssistantsField = value;
+                    this.RaisePropertyChanged("Assistants");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ValvoNor.CustomerService.OctopusCustomers Customer {
+            get {
+                return this.CustomerField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CustomerField, value) != true)) {
+                    this.CustomerField = value;
+                    this.RaisePropertyChanged("Customer");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ValvoNor.CustomerService.OctopusCustomers[] Customers {
+            get {
+                return this.CustomersField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CustomersField, value) != true)) {
+                    this.CustomersField = value;
+                    this.RaisePropertyChanged("Customers");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Message {
+            get {
+                return this.MessageField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MessageField, value) != true)) {
+                    this.MessageField = value;
+                    this.RaisePropertyChanged("Message");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ValvoNor.CustomerService.RestResponseMessageType MessageType {
+            get {
+                return this.MessageTypeField;
+            }
+            set {
+                if ((this.MessageTypeField.Equals(value) != true)) {
+                    this.MessageTypeField = value;
+                    this.RaisePropertyChanged("MessageType");
                 }
             }
         }
